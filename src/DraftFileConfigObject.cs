@@ -4,6 +4,105 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Json.Serialization;
 namespace ddTool.Def.Config
 {
+    public class CanvasConfig
+    {
+        [JsonPropertyName("height")]
+        public int Height { get; set; }
+
+        [JsonPropertyName("ratio")]
+        public string Ratio { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("width")]
+        public int Width { get; set; }
+    }
+
+    public class CanvasesItem
+    {
+        [JsonPropertyName("album_image")]
+        public string AlbumImage { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("blur")]
+        public float Blur { get; set; }
+
+        [JsonPropertyName("color")]
+        public string Color { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("id")]
+        public string Id { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("image")]
+        public string Image { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("image_id")]
+        public string ImageId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("image_name")]
+        public string ImageName { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("type")]
+        public string Type { get; [param: AllowNull] set; }
+    }
+
+    public class Clip
+    {
+        [JsonPropertyName("alpha")]
+        public float Alpha { get; set; }
+
+        [JsonPropertyName("flip")]
+        public Flip Flip { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("rotation")]
+        public float Rotation { get; set; }
+
+        [JsonPropertyName("scale")]
+        public Scale Scale { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("transform")]
+        public Transform Transform { get; [param: AllowNull] set; }
+    }
+
+    public class Config
+    {
+        [JsonPropertyName("adjust_max_index")]
+        public int AdjustMaxIndex { get; set; }
+
+        [JsonPropertyName("combination_max_index")]
+        public int CombinationMaxIndex { get; set; }
+
+        [JsonPropertyName("extract_audio_last_index")]
+        public int ExtractAudioLastIndex { get; set; }
+
+        [JsonPropertyName("lyrics_recognition_id")]
+        public string LyricsRecognitionId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("lyrics_sync")]
+        public bool LyricsSync { get; set; }
+
+        [JsonPropertyName("maintrack_adsorb")]
+        public bool MaintrackAdsorb { get; set; }
+
+        [JsonPropertyName("material_save_mode")]
+        public int MaterialSaveMode { get; set; }
+
+        [JsonPropertyName("original_sound_last_index")]
+        public int OriginalSoundLastIndex { get; set; }
+
+        [JsonPropertyName("record_audio_last_index")]
+        public int RecordAudioLastIndex { get; set; }
+
+        [JsonPropertyName("sticker_max_index")]
+        public int StickerMaxIndex { get; set; }
+
+        [JsonPropertyName("subtitle_recognition_id")]
+        public string SubtitleRecognitionId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("subtitle_sync")]
+        public bool SubtitleSync { get; set; }
+
+        [JsonPropertyName("video_mute")]
+        public bool VideoMute { get; set; }
+    }
+
     public class DraftFileConfigObject
     {
         [JsonPropertyName("canvas_config")]
@@ -518,5 +617,104 @@ namespace ddTool.Def.Config
 
         [JsonPropertyName("y")]
         public float Y { get; set; }
+    }
+
+    public class VideosItem
+    {
+        [JsonPropertyName("cartoon_path")]
+        public string CartoonPath { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("category_id")]
+        public string CategoryId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("category_name")]
+        public string CategoryName { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("check_flag")]
+        public int CheckFlag { get; set; }
+
+        [JsonPropertyName("crop_ratio")]
+        public string CropRatio { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("crop_scale")]
+        public float CropScale { get; set; }
+
+        [JsonPropertyName("duration")]
+        public long Duration { get; set; }
+
+        [JsonPropertyName("extra_type_option")]
+        public int ExtraTypeOption { get; set; }
+
+        [JsonPropertyName("formula_id")]
+        public string FormulaId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("has_audio")]
+        public bool HasAudio { get; set; }
+
+        [JsonPropertyName("height")]
+        public int Height { get; set; }
+
+        [JsonPropertyName("id")]
+        public string Id { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("intensifies_audio_path")]
+        public string IntensifiesAudioPath { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("intensifies_path")]
+        public string IntensifiesPath { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("is_unified_beauty_mode")]
+        public bool IsUnifiedBeautyMode { get; set; }
+
+        [JsonPropertyName("local_id")]
+        public string LocalId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("local_material_id")]
+        public string LocalMaterialId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("material_id")]
+        public string MaterialId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("material_name")]
+        public string MaterialName { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("material_url")]
+        public string MaterialUrl { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("media_path")]
+        public string MediaPath { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("path")]
+        public string Path { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("picture_from")]
+        public string PictureFrom { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("picture_set_category_id")]
+        public string PictureSetCategoryId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("picture_set_category_name")]
+        public string PictureSetCategoryName { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("request_id")]
+        public string RequestId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("reverse_intensifies_path")]
+        public string ReverseIntensifiesPath { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("reverse_path")]
+        public string ReversePath { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("source_platform")]
+        public int SourcePlatform { get; set; }
+
+        [JsonPropertyName("team_id")]
+        public string TeamId { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("type")]
+        public string Type { get; [param: AllowNull] set; }
+
+        [JsonPropertyName("width")]
+        public int Width { get; set; }
     }
 }
