@@ -121,7 +121,7 @@ namespace ddTool.Def.Config
         public int CreateTime { get; [param: AllowNull] set; }
 
         [JsonPropertyName("duration")]
-        public int Duration { get; [param: AllowNull] set; }
+        public long Duration { get; [param: AllowNull] set; }
 
         [JsonPropertyName("extra_info")]
         public string ExtraInfo { get; [param: AllowNull] set; }
@@ -424,10 +424,10 @@ namespace ddTool.Def.Config
     public class SourceTimerange
     {
         [JsonPropertyName("duration")]
-        public int Duration { get; set; }
+        public long Duration { get; set; }
 
         [JsonPropertyName("start")]
-        public int Start { get; set; }
+        public long Start { get; set; }
     }
 
     public class SpeedsItem
@@ -451,10 +451,10 @@ namespace ddTool.Def.Config
     public class TargetTimerange
     {
         [JsonPropertyName("duration")]
-        public int Duration { get; set; }
+        public long Duration { get; set; }
 
         [JsonPropertyName("start")]
-        public int Start { get; set; }
+        public long Start { get; set; }
     }
 
     public class TextsItem

@@ -32,6 +32,14 @@ public class DraftTests
         Assert.Equal(0.25f, segment.Clip.Transform.X);
         Assert.True(segment.Clip.Flip.Horizontal);
         Assert.Equal("text", draft.Tracks[1].Type);
+
+        // A long project: times past the 32-bit range still load.
+        var range = """{ "duration": 3000000000, "start": 2500000000 }""";
+        var longDraft = JsonSerializer.Deserialize<DraftFileConfigObject>(
+            $$"""{ "duration": 5500000000, "tracks": [{ "segments": [{ "source_timerange": {{range}}, "target_timerange": {{range}} }] }] }""");
+        Assert.Equal(5500000000L, longDraft.Duration);
+        Assert.Equal(2500000000L, longDraft.Tracks[0].Segments[0].SourceTimerange.Start);
+        Assert.Equal(3000000000L, longDraft.Tracks[0].Segments[0].TargetTimerange.Duration);
     }
 
     [Fact]
